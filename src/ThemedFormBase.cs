@@ -1,0 +1,8 @@
+using Telerik.WinControls.UI;
+
+/// <summary>
+/// Base of the program's windows.
+/// </summary>
+public class ThemedFormBase : RadForm
+{
+}
