@@ -1674,7 +1674,7 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 		setCategoryButton.Click += SetCategory_Click;
 		successCountLabel.AutoSize = false;
 		successCountLabel.BackColor = Color.Transparent;
-		successCountLabel.Location = new Point(99, 172);
+		successCountLabel.Location = new Point(99, 148);
 		successCountLabel.Name = "radLabel3";
 		successCountLabel.Size = new Size(36, 18);
 		successCountLabel.TabIndex = 11;
@@ -1682,7 +1682,7 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 		successCountLabel.TextAlignment = ContentAlignment.TopRight;
 		failedCountLabel.AutoSize = false;
 		failedCountLabel.BackColor = Color.Transparent;
-		failedCountLabel.Location = new Point(99, 148);
+		failedCountLabel.Location = new Point(99, 172);
 		failedCountLabel.Name = "radLabel4";
 		failedCountLabel.Size = new Size(36, 18);
 		failedCountLabel.TabIndex = 12;

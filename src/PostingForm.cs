@@ -1217,15 +1217,15 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
     }
 
     /// <summary>
-    /// Counts one finished job as a success or a failure and shows both totals; url, info, step and
-    /// data are not used.
+    /// Counts one finished job as a success, or a failure when success is false, and shows both
+    /// totals; url, info, step and data are not used.
     /// </summary>
-    public void FinishBlog(string threadName, string url, string info, bool failed, int step, object data)
+    public void FinishBlog(string threadName, string url, string info, bool success, int step, object data)
     {
-        if (failed)
-            failCount += 1;
-        else
+        if (success)
             successCount += 1;
+        else
+            failCount += 1;
         lbFailCount.Text = failCount.ToString();
         lbSuccess.Text = successCount.ToString();
         isDirty = true;
