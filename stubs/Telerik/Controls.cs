@@ -209,7 +209,27 @@ namespace Telerik.WinControls.UI
 			set { base.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
 		}
 
+		private string raisedText;
+
 		public bool DropDownAnimationEnabled { get; set; }
+
+		/// <summary>
+		/// A new selection changes Text, so it raises TextChanged for the bindings of Text.
+		/// </summary>
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			if (Text != raisedText)
+			{
+				OnTextChanged(e);
+			}
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			raisedText = Text;
+			base.OnTextChanged(e);
+		}
 
 		public bool ShowImageInEditorArea { get; set; }
 

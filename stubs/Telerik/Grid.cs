@@ -445,6 +445,12 @@ namespace Telerik.WinControls.UI
 
 		private bool editChanged;
 
+		private readonly List<DataRow> selectedRows = new List<DataRow>();
+
+		private bool syncingRows;
+
+		private bool columnsDirty;
+
 		public RadGridView()
 		{
 			Columns = new GridViewColumnCollection(this);
@@ -461,9 +467,11 @@ namespace Telerik.WinControls.UI
 			dataGridView.CellValuePushed += DataGridView_CellValuePushed;
 			dataGridView.CellBeginEdit += DataGridView_CellBeginEdit;
 			dataGridView.CellEndEdit += (sender, e) => { if (!(ActiveEditor is RadDropDownListEditor)) ActiveEditor = null; };
-			dataGridView.CurrentCellDirtyStateChanged += DataGridView_CurrentCellDirtyStateChanged;
+			dataGridView.CellClick += (sender, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && ShownColumn(e.ColumnIndex) is GridViewComboBoxColumn) BeginEdit(); };
+			dataGridView.CellContentClick += DataGridView_CellContentClick;
 			dataGridView.CellDoubleClick += DataGridView_CellDoubleClick;
 			dataGridView.MouseUp += DataGridView_MouseUp;
+			dataGridView.SelectionChanged += DataGridView_SelectionChanged;
 			Controls.Add(dataGridView);
 		}
 
@@ -493,16 +501,19 @@ namespace Telerik.WinControls.UI
 
 		internal DataView View => dataSource as DataView;
 
+		/// <summary>
+		/// The selected rows; the selection follows its data rows when they move or leave the view.
+		/// </summary>
 		public List<GridViewRowInfo> SelectedRows
 		{
 			get
 			{
 				List<GridViewRowInfo> rows = new List<GridViewRowInfo>();
-				foreach (DataGridViewRow row in dataGridView.SelectedRows)
+				foreach (GridViewRowInfo row in Rows)
 				{
-					if (row.Index < Rows.Count)
+					if (selectedRows.Contains(row.DataRow))
 					{
-						rows.Add(Rows[row.Index]);
+						rows.Add(row);
 					}
 				}
 				return rows;
@@ -547,7 +558,14 @@ namespace Telerik.WinControls.UI
 			{
 				updateLevel--;
 			}
-			ColumnsChanged();
+			if (columnsDirty)
+			{
+				ColumnsChanged();
+			}
+			else
+			{
+				RowsChanged();
+			}
 		}
 
 		/// <summary>
@@ -603,10 +621,14 @@ namespace Telerik.WinControls.UI
 		/// </summary>
 		internal void ColumnsChanged()
 		{
+			columnsDirty = true;
 			if (updateLevel > 0)
 			{
 				return;
 			}
+			columnsDirty = false;
+			dataGridView.CurrentCell = null;
+			dataGridView.Rows.Clear();
 			dataGridView.Columns.Clear();
 			foreach (GridViewDataColumn column in Columns)
 			{
@@ -644,11 +666,33 @@ namespace Telerik.WinControls.UI
 			{
 				return;
 			}
+			syncingRows = true;
 			if (dataGridView.RowCount != Rows.Count)
 			{
 				dataGridView.RowCount = Rows.Count;
 			}
+			for (int i = 0; i < Rows.Count; i++)
+			{
+				dataGridView.Rows[i].Selected = selectedRows.Contains(Rows[i].DataRow);
+			}
+			syncingRows = false;
 			dataGridView.Invalidate();
+		}
+
+		private void DataGridView_SelectionChanged(object sender, EventArgs e)
+		{
+			if (syncingRows)
+			{
+				return;
+			}
+			selectedRows.Clear();
+			foreach (DataGridViewRow row in dataGridView.SelectedRows)
+			{
+				if (row.Index < Rows.Count)
+				{
+					selectedRows.Add(Rows[row.Index].DataRow);
+				}
+			}
 		}
 
 		private void View_ListChanged(object sender, ListChangedEventArgs e)
@@ -721,9 +765,12 @@ namespace Telerik.WinControls.UI
 			CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(column, e.RowIndex));
 		}
 
-		private void DataGridView_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+		/// <summary>
+		/// A click on a check box cell begins editing it and toggles its editing value.
+		/// </summary>
+		private void DataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (dataGridView.IsCurrentCellDirty && ActiveEditor is RadCheckBoxEditor editor)
+			if (ActiveEditor is RadCheckBoxEditor editor)
 			{
 				editor.OnValueChanged();
 			}

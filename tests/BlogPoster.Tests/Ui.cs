@@ -104,12 +104,12 @@ static class Ui
 	/// <summary>
 	/// Calls a window's own handler, as its control would.
 	/// </summary>
-	public static void Call(object form, string handler, EventArgs args = null)
+	public static void Call(object form, string handler, object sender = null, EventArgs args = null)
 	{
 		MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 		try
 		{
-			method.Invoke(form, new object[] { null, args ?? EventArgs.Empty });
+			method.Invoke(form, new object[] { sender, args ?? EventArgs.Empty });
 		}
 		catch (TargetInvocationException ex)
 		{
