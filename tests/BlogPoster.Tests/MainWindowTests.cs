@@ -44,12 +44,8 @@ public class MainWindowTests
 	{
 		Ui.Run(() =>
 		{
-			MainWindow window = Open();
+			MainWindow window = RunWithAWrongPassword();
 			RadGridView grid = Grid(window);
-			grid.Rows[1].Cells["Select"].Value = true;
-			grid.Rows[1].Cells["Password"].Value = "wrong";
-			Ui.Call(window, "SettingsMenuItem_Click");
-			Pump(window);
 			Assert.Equal(2, grid.Rows[0].Cells["Status"].Value);
 			Assert.Equal(1, grid.Rows[1].Cells["Status"].Value);
 			Assert.Equal("1", Ui.Field<RadLabel>(window, "successCountLabel").Text);
@@ -62,9 +58,17 @@ public class MainWindowTests
 		});
 	}
 
-	private static void Pump(MainWindow window)
+	/// <summary>
+	/// Ticks the second row too, with a wrong password, and runs until every worker has reported.
+	/// </summary>
+	private static MainWindow RunWithAWrongPassword()
 	{
+		MainWindow window = Open();
+		Grid(window).Rows[1].Cells["Select"].Value = true;
+		Grid(window).Rows[1].Cells["Password"].Value = "wrong";
+		Ui.Call(window, "SettingsMenuItem_Click");
 		Ui.Pump(() => AllFunction.ListMyThread.Count == 0);
+		return window;
 	}
 
 	[Fact]
@@ -106,12 +110,8 @@ public class MainWindowTests
 	{
 		Ui.Run(() =>
 		{
-			MainWindow window = Open();
+			MainWindow window = RunWithAWrongPassword();
 			RadGridView grid = Grid(window);
-			grid.Rows[1].Cells["Select"].Value = true;
-			grid.Rows[1].Cells["Password"].Value = "wrong";
-			Ui.Call(window, "SettingsMenuItem_Click");
-			Pump(window);
 			DataGridView cells = (DataGridView)grid.Controls[0];
 			cells.CurrentCell = cells.Rows[1].Cells["Title"];
 			Ui.Call(window, "Grid_ContextMenuOpening", grid, new ContextMenuOpeningEventArgs());
