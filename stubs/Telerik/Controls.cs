@@ -39,6 +39,8 @@ namespace Telerik.WinControls.UI
 			Controls.Add(box);
 		}
 
+		protected override Size DefaultSize => new Size(100, 20);
+
 		public override string Text
 		{
 			get { return box.Text; }

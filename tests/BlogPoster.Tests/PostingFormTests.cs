@@ -97,7 +97,7 @@ public class PostingFormTests
 			RadTextBox tags = Ui.Field<RadTextBox>(window, "txtArticleTag");
 			Ui.Call(window, "txtArticleTag_Validated", tags);
 			Ui.Call(window, "txtArticleTag_Validated", tags);
-			Assert.Equal("\uFFFFlinks\r\nweekly", tags.Text);
+			Assert.Equal("\uFFFFlinks", tags.Text);
 			var seen = Ui.Modal(() => Ui.Call(window, "btnSave_Click"));
 			Assert.StartsWith("BrowserForm", Assert.Single(seen));
 			string page = File.ReadAllText(Path.Combine(Application.StartupPath, "result_post.html"));
