@@ -175,11 +175,11 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
             // of day down to milliseconds.
             if (logTextBox.Text.Length == 0)
             {
-                logTextBox.Text = DateTime.Now.ToString("HH:mm:ss.%fff") + ": " + results;
+                logTextBox.Text = DateTime.Now.ToString("HH:mm:ss.fff") + ": " + results;
             }
             else
             {
-                logTextBox.AppendText(System.Environment.NewLine + DateTime.Now.ToString("HH:mm:ss.%fff") + ": " + results);
+                logTextBox.AppendText(System.Environment.NewLine + DateTime.Now.ToString("HH:mm:ss.fff") + ": " + results);
             }
         }
         catch
@@ -249,24 +249,25 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
             if (blogDropDown.SelectedValue == null)
                 return;
 
-            // The id starts one above the number of rows visible in linkView. Each failed Add
-            // moves to the next id, because Table5's key (Name, id, Dia) rejects an id already in
-            // use. For example, if 3 rows are visible and id 4 already exists in a hidden row, the
-            // row is stored as 5.
+            // The id starts one above the number of rows visible in linkView. An Add refused for
+            // a duplicate key moves to the next id, because Table5's key (Name, id, Dia) rejects an
+            // id already in use; any other failure leaves the loop and the link is not added. For
+            // example, if 3 rows are visible and id 4 already exists in a hidden row, the row is
+            // stored as 5.
             int count = linkView.ToTable().Rows.Count;
             while (true)
             {
                 count++;
                 try
                 {
-                    // The object array fills Table5's columns by position, in the order the
-                    // designer added them.
+                    // The object array fills Table5's columns by position, in the order the data
+                    // file gives them: Name, id, Lập, Link, Dia.
                     dataSet.Tables["Table5"].Rows.Add(new object[] { 
                         blogDropDown.SelectedValue.ToString(), count, DateTime.Now, laravotLink, ProfileKey
                     });
                     break;
                 }
-                catch
+                catch (ConstraintException)
                 {
 
                 }
@@ -287,7 +288,8 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
         try
         {
             // The index advances once per entry until the one with this threadName is found. The
-            // bounds check below skips the removal when the list is empty and the index stays -1.
+            // check below skips the removal when the list is empty and the index stays -1, and
+            // when no entry has this threadName.
             int idMyThread = -1;
             foreach (MyThreadBlog item in AllFunction.ListMyThread)
             {
@@ -298,7 +300,7 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
                 }
             }
 
-            if (idMyThread > -1 && idMyThread < AllFunction.ListMyThread.Count)
+            if (idMyThread > -1 && idMyThread < AllFunction.ListMyThread.Count && AllFunction.ListMyThread[idMyThread].threadName == threadName)
             {
                 AllFunction.ListMyThread.RemoveAt(idMyThread);
             }
@@ -979,7 +981,11 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
         // Each time the Chọn editor starts, its ValueChanged is hooked so the count updates as
         // soon as a box is clicked, without waiting for the cell to lose focus.
         if (e.Column.Name == "Chọn")
+        {
+            // Unhooked first, so an editor that is used again does not get the handler twice.
+            ((RadCheckBoxEditor)(channelGrid.ActiveEditor)).ValueChanged -= CheckEditorValueChanged;
             ((RadCheckBoxEditor)(channelGrid.ActiveEditor)).ValueChanged += CheckEditorValueChanged;
+        }
     }
 
     void CheckEditorValueChanged(object sender, EventArgs e)
@@ -1110,9 +1116,16 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
             saveFileDialog.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // ExportLinks swallows its own errors, so the done message appears even when
-                // nothing was written.
-                ExportLinks(saveFileDialog.FileName);
+                // An error from ExportLinks is shown in place of the done message.
+                try
+                {
+                    ExportLinks(saveFileDialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    RadMessageBox.Show(ex.Message, "Export", MessageBoxButtons.OK, RadMessageIcon.Error);
+                    return;
+                }
                 RadMessageBox.Show("Đã export xong.", "Export", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
         }
@@ -1136,9 +1149,6 @@ public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
             {
                 strw.WriteLine(item["Link"]);
             }
-        }
-        catch
-        {
         }
         finally
         {

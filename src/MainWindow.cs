@@ -467,7 +467,7 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 					break;
 				}
 			}
-			if (num > -1 && num < AllFunction.ListMyThread.Count)
+			if (num > -1 && num < AllFunction.ListMyThread.Count && AllFunction.ListMyThread[num].threadName == threadName)
 			{
 				AllFunction.ListMyThread.RemoveAt(num);
 			}
@@ -973,8 +973,9 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 		string articleTag = socialBase.ArticleTag;
 		string articleResource = articleBase.ArticleResource;
 		string articleTitle = socialBase.ArticleTitle;
-		// Summary and resource are limited to 299 characters, and tags to three lines with blank
-		// lines ignored; a breach only shows a message and the page is still written.
+		// Summary and resource are limited to 299 characters, and tags to three, one a line or
+		// comma-separated, with blank ones ignored; a breach only shows a message and the page is
+		// still written.
 		if (articleSummary.Length > 299)
 		{
 			errors += "\r\nLength ArticleSummary > 299";
@@ -983,9 +984,10 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 		{
 			errors += "\r\nLength ArticleResource > 299";
 		}
-		string[] array = articleTag.Split(new string[1]
+		string[] array = articleTag.Split(new string[2]
 		{
-			"\r\n"
+			"\r\n",
+			","
 		}, StringSplitOptions.RemoveEmptyEntries);
 		if (array.Length > 3)
 		{
@@ -1132,6 +1134,7 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 		{
 			RadCheckBoxEditor radCheckBoxEditor = (RadCheckBoxEditor)postGrid.ActiveEditor;
 			RadCheckBoxEditorElement radCheckBoxEditorElement = (RadCheckBoxEditorElement)radCheckBoxEditor.EditorElement;
+			radCheckBoxEditor.ValueChanged -= CheckBoxEditor_ValueChanged;
 			radCheckBoxEditor.ValueChanged += CheckBoxEditor_ValueChanged;
 		}
 	}
@@ -1216,7 +1219,7 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 
 	/// <summary>
 	/// Applies the category box to every row: the input is lowercased, trimmed and split into one
-	/// search term per line.
+	/// search term per line or per ";", as in the hint "Json;Html;Php".
 	/// </summary>
 	private void SetCategory_Click(object sender, EventArgs e)
 	{
@@ -1224,12 +1227,12 @@ public sealed class MainWindow : ThemedFormBase, MainForm
 		{
 			"\r\n"
 		};
-		string[] array = categoryTextBox.Text.ToLower().Trim().Split(separator, StringSplitOptions.RemoveEmptyEntries);
+		string[] array = categoryTextBox.Text.ToLower().Trim().Split(new string[] { "\r\n", ";" }, StringSplitOptions.RemoveEmptyEntries);
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
 			string category = AllFunction.ListArticleClass[row.Cells["Title"].Value.ToString()].Category;
 			// Articles without a category list take the typed text as it is, but only when it is a
-			// single line or empty.
+			// single term or empty.
 			if (category.Length == 0)
 			{
 				if (array.Length <= 1)

@@ -5,8 +5,8 @@
  * so choices and edits are written straight into that row. menuStart_Click creates one
  * MyThreadBlog per line of txtUrls. The jobs report back through the MainForm callbacks (WriteLog,
  * FinishBlog, AddLink, Finish), and Finish closes the form once the progress bar reaches its
- * maximum. The menu handlers do not match their names: menuExport stops jobs, menuSettings exports
- * links, and menuLog opens OptionsForm.
+ * maximum. menuExport exports the links; two menu handlers do not match their names: menuSettings
+ * also exports links, and menuLog opens OptionsForm.
  */
 using BaseClass;
 using System;
@@ -1244,8 +1244,8 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
             // The first id tried is the number of links visible for this blog plus one; for
             // example, with 3 visible rows it tries 4 first.
             int linkId = linksView.ToTable().Rows.Count;
-            // Any failed Add, such as a duplicate key, raises the id and tries again; the loop
-            // ends only when an Add succeeds.
+            // An Add refused for a duplicate key raises the id and tries again; any other failure
+            // leaves the loop and the link is not added.
             while (true)
             {
                 linkId++;
@@ -1261,7 +1261,7 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
                     rows.Add(values);
                     break;
                 }
-                catch
+                catch (ConstraintException)
                 {
                 }
             }
@@ -1281,7 +1281,7 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
         try
         {
             // The loop counts entries up to the one whose threadName matches, and that position is
-            // removed; with an empty list the index stays at -1 and nothing is removed.
+            // removed; with an empty list, or no entry of that name, nothing is removed.
             int index = -1;
             foreach (MyThreadBlog thread in BaseClass.AllFunction.ListMyThread)
             {
@@ -1289,7 +1289,7 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
                 if (thread.threadName == threadName)
                     break;
             }
-            if (index > -1 && index < BaseClass.AllFunction.ListMyThread.Count)
+            if (index > -1 && index < BaseClass.AllFunction.ListMyThread.Count && BaseClass.AllFunction.ListMyThread[index].threadName == threadName)
                 BaseClass.AllFunction.ListMyThread.RemoveAt(index);
             progressBar.Value1 += 1;
             // Integer percentage; for example, 3 of 8 jobs shows 37%.
@@ -1421,8 +1421,8 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
 
     private void menuExport_Click(object sender, EventArgs e)
     {
-        // Stops jobs rather than exporting.
-        StopAllThreads();
+        // Exports the links, as menuSettings does.
+        menuSettings_Click(sender, e);
     }
 
     /// <summary>
@@ -1690,7 +1690,15 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
             saveFileDialog1.Filter = "Text file (*.txt)|*.txt|Comma Separate Value (*.csv)|*.csv";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                ExportLinks(saveFileDialog1.FileName);
+                try
+                {
+                    ExportLinks(saveFileDialog1.FileName);
+                }
+                catch (Exception ex)
+                {
+                    Telerik.WinControls.RadMessageBox.Show(ex.Message, "Saved", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                    return;
+                }
                 Telerik.WinControls.RadMessageBox.Show("Success, file saved.", "Saved", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
                 return;
             }
@@ -1703,7 +1711,8 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
 
     /// <summary>
     /// Writes one Link value per line from the current filtered view, whether .txt or .csv was
-    /// chosen, and replaces any existing file. Errors are ignored, but the writer is still closed.
+    /// chosen, and replaces any existing file. An error reaches the caller, and the writer is still
+    /// closed.
     /// </summary>
     private void ExportLinks(string path)
     {
@@ -1716,9 +1725,6 @@ public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
             {
                 streamWriter.WriteLine(dataRow["Link"]);
             }
-        }
-        catch
-        {
         }
         finally
         {

@@ -168,7 +168,7 @@ public class MainWindowTests
 		Ui.Run(() =>
 		{
 			MainWindow window = Open();
-			Ui.Field<RadTextBox>(window, "categoryTextBox").Text = "seo\r\nphp";
+			Ui.Field<RadTextBox>(window, "categoryTextBox").Text = "seo;php";
 			Ui.Call(window, "SetCategory_Click");
 			Assert.Equal("PHP Tips", Grid(window).Rows[0].Cells["Category"].Value);
 			Assert.Equal("", Grid(window).Rows[1].Cells["Category"].Value);

@@ -51,10 +51,7 @@ public class PostingFormTests
 			string exported = Path.Combine(Application.StartupPath, "links.txt");
 			window.GetType().GetMethod("ExportLinks", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { exported });
 			Assert.Equal(links, File.ReadAllLines(exported));
-			Ui.Call(window, "menuStart_Click");
-			Assert.Equal(2, AllFunction.ListMyThread.Count);
-			Ui.Call(window, "menuExport_Click");
-			Assert.Empty(AllFunction.ListMyThread);
+			Assert.StartsWith("DialogForm: Save As", Assert.Single(Ui.Modal(() => Ui.Call(window, "menuExport_Click"))));
 		});
 	}
 
