@@ -152,7 +152,9 @@ namespace BaseClass
 		}
 
 		/// <summary>
-		/// Runs the call on the window's thread; a closed window is no error.
+		/// Runs the call on the window's thread and waits for it; a closed window is no error. The
+		/// call is always queued: under Mono, Invoke runs it at once on this thread while the window
+		/// is still loading, as it is when the window starts its jobs from Load.
 		/// </summary>
 		private void OnWindow(MethodInvoker call)
 		{
@@ -165,7 +167,7 @@ namespace BaseClass
 				}
 				else if (!window.IsDisposed)
 				{
-					window.Invoke(call);
+					window.EndInvoke(window.BeginInvoke(call));
 				}
 			}
 			catch (ObjectDisposedException)
