@@ -19,7 +19,7 @@ using BaseClass;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
-public sealed class BlogPosterForm2 : ThemedFormBase, MainForm
+public sealed class BlogPosterForm2 : RadForm, MainForm
 {
     /// <summary>
     /// Set to true by edits, selection changes and the posting callbacks, and reset to false at the

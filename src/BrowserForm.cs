@@ -8,7 +8,7 @@ using Telerik.WinControls.UI;
 /// A browser dialog: an address box (Enter opens the address) over a WebBrowser. Under Mono there
 /// is no browser engine, so the page area stays blank; the dialog still opens and closes.
 /// </summary>
-public class BrowserForm : ThemedFormBase
+public class BrowserForm : RadForm
 {
 	private RadTextBox addressTextBox;
 

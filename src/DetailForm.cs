@@ -8,7 +8,7 @@ using Telerik.WinControls.UI;
 /// <summary>
 /// Shows one worker's log, AllFunction.DicLog[wd], in a read-only box.
 /// </summary>
-public class DetailForm : ThemedFormBase
+public class DetailForm : RadForm
 {
 	public string wd = string.Empty;
 

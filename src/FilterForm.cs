@@ -9,7 +9,7 @@ using Telerik.WinControls.UI;
 /// NoteFilter are edited. OK keeps the edits; Cancel leaves NameFilter empty, which the callers
 /// take as cancel.
 /// </summary>
-public class FilterForm : ThemedFormBase
+public class FilterForm : RadForm
 {
 	private RadLabel categoryLabel;
 

@@ -26,7 +26,7 @@ using Telerik.WinControls.UI;
 /// Publishing window for one project, chosen by ProfileName and ProfileKey, which must be set
 /// before the form loads because LoadProject builds its row filters from them.
 /// </summary>
-public sealed class MainWindow : ThemedFormBase, MainForm
+public sealed class MainWindow : RadForm, MainForm
 {
 	/// <summary>
 	/// Set by any setting, grid or run change and read by code outside this class; LoadProject

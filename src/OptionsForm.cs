@@ -10,7 +10,7 @@ using Telerik.WinControls.UI;
 /// The general settings, AllFunction.DicGeneralSetting, as name/value rows; the values can be
 /// edited and are written back when the window closes.
 /// </summary>
-public class OptionsForm : ThemedFormBase
+public class OptionsForm : RadForm
 {
 	private DataTable settingTable;
 

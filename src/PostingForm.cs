@@ -18,7 +18,7 @@ using System.IO;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-public sealed class PostingForm : ThemedFormBase, BaseClass.MainForm
+public sealed class PostingForm : RadForm, BaseClass.MainForm
 {
     /// <summary>
     /// Set to true by every edit, selection change and job callback, and set back to false only at

@@ -7,7 +7,7 @@ using Telerik.WinControls.UI;
 /// <summary>
 /// Shows a text, such as the joined logs of a run, in a read-only box.
 /// </summary>
-public class SearchForm : ThemedFormBase
+public class SearchForm : RadForm
 {
 	public string SearchText = string.Empty;
 
