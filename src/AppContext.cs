@@ -6,5 +6,5 @@ using System.Data;
 /// </summary>
 public static class AppContext
 {
-	public static DataSet ahl;
+	public static DataSet Data;
 }

@@ -1,6 +1,6 @@
 /*
  * Posts one article through many channel accounts and tracks the results, working from tables of a
- * shared DataSet taken from AppContext.ahl. Every view is filtered on Dia by ProfileKey, and the
+ * shared DataSet taken from AppContext.Data. Every view is filtered on Dia by ProfileKey, and the
  * channel and link views are also filtered by the site or list chosen in the drop-downs.
  * StartPosting copies each ticked row's username and password into its BlogBase from
  * AllFunction.ListBlogClass and creates one MyThreadBlog per row. The public callbacks WriteLog,
@@ -97,7 +97,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
             // failed cast ends up in the empty catch, so the menu item then does nothing.
             RadGridView grid = (RadGridView)gridContextMenu.Tag;
             DetailForm detail = new DetailForm();
-            detail.wd = grid.SelectedRows[0].Cells[4].Value.ToString();
+            detail.LogKey = grid.SelectedRows[0].Cells[4].Value.ToString();
             detail.ShowDialog();
         }
         catch
@@ -349,7 +349,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
         // Replaces the designer-built DataSet with the shared one, so every view and every added
         // row below uses the shared tables.
-        dataSet = AppContext.ahl;
+        dataSet = AppContext.Data;
 
         #region Load Dữ Liệu
         //Dữ liệu Setting Site

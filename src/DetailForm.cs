@@ -6,11 +6,11 @@ using BaseClass;
 using Telerik.WinControls.UI;
 
 /// <summary>
-/// Shows one worker's log, AllFunction.DicLog[wd], in a read-only box.
+/// Shows one worker's log, AllFunction.DicLog[LogKey], in a read-only box.
 /// </summary>
 public class DetailForm : RadForm
 {
-	public string wd = string.Empty;
+	public string LogKey = string.Empty;
 
 	private RadTextBox logTextBox;
 
@@ -21,7 +21,7 @@ public class DetailForm : RadForm
 
 	private void DetailForm_Load(object sender, EventArgs e)
 	{
-		AllFunction.DicLog.TryGetValue(wd, out string log);
+		AllFunction.DicLog.TryGetValue(LogKey, out string log);
 		logTextBox.Text = log ?? string.Empty;
 	}
 

@@ -308,7 +308,7 @@ public sealed class MainWindow : RadForm, MainForm
 		{
 			RadGridView radGridView = (RadGridView)gridContextMenu.Tag;
 			DetailForm detailForm = new DetailForm();
-			detailForm.wd = radGridView.SelectedRows[0].Cells[4].Value.ToString();
+			detailForm.LogKey = radGridView.SelectedRows[0].Cells[4].Value.ToString();
 			detailForm.ShowDialog();
 		}
 		catch
@@ -492,13 +492,13 @@ public sealed class MainWindow : RadForm, MainForm
 
 	/// <summary>
 	/// Runs on form load and wires all bindings; the data set built in InitializeComponent is
-	/// replaced here by AppContext.ahl, so the views and the grid use that set's tables.
+	/// replaced here by AppContext.Data, so the views and the grid use that set's tables.
 	/// </summary>
 	private void LoadProject()
 	{
 		// Registers this window as AllFunction.frmLog.
 		AllFunction.frmLog = this;
-		dataSet = AppContext.ahl;
+		dataSet = AppContext.Data;
 		accountView = new DataView(dataSet.Tables["Account"]);
 		// Only active rows of this account feed the user name list.
 		accountView.RowFilter = "AccountId=" + ProfileKey + " and AccountStatus='Active'";

@@ -57,7 +57,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
 
     /// <summary>
     /// Designer layout. The DataSet schema built here is replaced in LoadData by the shared
-    /// AppContext.ahl, so views and bindings work against that set rather than these tables.
+    /// AppContext.Data, so views and bindings work against that set rather than these tables.
     /// </summary>
     private void InitializeComponent()
     {
@@ -1336,7 +1336,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
     {
         // Registers this form as AllFunction.frmLog.
         AllFunction.frmLog = this;
-        dataSet1 = AppContext.ahl;
+        dataSet1 = AppContext.Data;
         articleAccountsView = new DataView(dataSet1.Tables["ARTICLES"]);
         articleAccountsView.RowFilter = "CID = '" + EscapeFilterValue(ownerKey) + "'";
         blogAccountsView = new DataView(dataSet1.Tables["SOCIAL"]);

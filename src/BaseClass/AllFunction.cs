@@ -75,16 +75,16 @@ namespace BaseClass
 		}
 
 		/// <summary>
-		/// Reads the data file into AppContext.ahl and builds one site class per DllAction row:
+		/// Reads the data file into AppContext.Data and builds one site class per DllAction row:
 		/// Article rows into ListArticleClass, Blog rows into ListBlogClass.
 		/// </summary>
 		public static void LoadDllAction()
 		{
-			AppContext.ahl = new DataSet();
-			AppContext.ahl.ReadXml(DataFile, XmlReadMode.ReadSchema);
+			AppContext.Data = new DataSet();
+			AppContext.Data.ReadXml(DataFile, XmlReadMode.ReadSchema);
 			ListArticleClass.Clear();
 			ListBlogClass.Clear();
-			foreach (DataRow row in AppContext.ahl.Tables["DllAction"].Rows)
+			foreach (DataRow row in AppContext.Data.Tables["DllAction"].Rows)
 			{
 				BlogBase site = row["Kind"].ToString() == "Article" ? new ArticleBase() : new BlogBase();
 				site.Name = row["Name"].ToString();
@@ -109,7 +109,7 @@ namespace BaseClass
 		/// </summary>
 		public static void SaveLoginInfo()
 		{
-			foreach (DataRow row in AppContext.ahl.Tables["DllAction"].Rows)
+			foreach (DataRow row in AppContext.Data.Tables["DllAction"].Rows)
 			{
 				if (ListArticleClass.TryGetValue(row["Name"].ToString(), out BlogBase site) || ListBlogClass.TryGetValue(row["Name"].ToString(), out site))
 				{
@@ -121,7 +121,7 @@ namespace BaseClass
 
 		public static void SaveDllAction()
 		{
-			AppContext.ahl.WriteXml(DataFile, XmlWriteMode.WriteSchema);
+			AppContext.Data.WriteXml(DataFile, XmlWriteMode.WriteSchema);
 		}
 	}
 }

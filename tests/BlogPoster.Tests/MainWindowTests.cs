@@ -28,7 +28,7 @@ public class MainWindowTests
 	{
 		Ui.Run(() =>
 		{
-			AppContext.ahl.Tables["ListPost"].Rows.Add(false, 3, "GoneSite", "", "Publish", "", "", "alice", 1, 0, 0);
+			AppContext.Data.Tables["ListPost"].Rows.Add(false, 3, "GoneSite", "", "Publish", "", "", "alice", 1, 0, 0);
 			AllFunction.ListArticleClass["ArticleSiteC"] = new ArticleBase { Name = "ArticleSiteC" };
 			MainWindow window = Open();
 			Assert.Equal(new[] { "ArticleSiteA", "ArticleSiteB", "ArticleSiteC" }, Titles(window));
@@ -132,7 +132,7 @@ public class MainWindowTests
 			Ui.Field<RadDropDownList>(window, "networkUserNameDropDown").SelectedValue = "bob";
 			Assert.Equal(new[] { "ArticleSiteA", "ArticleSiteB" }, Titles(window));
 			Assert.All(Grid(window).Rows, row => Assert.Equal("bob", row.Cells["UserName"].Value));
-			Assert.Equal("bob", AppContext.ahl.Tables["Project"].Rows[0]["Blog"]);
+			Assert.Equal("bob", AppContext.Data.Tables["Project"].Rows[0]["Blog"]);
 		});
 	}
 
@@ -146,7 +146,7 @@ public class MainWindowTests
 			RadLabel count = Ui.Field<RadLabel>(window, "selectedCountLabel");
 			Ui.Field<RadCheckBox>(window, "selectAllCheckBox").Checked = true;
 			Assert.Equal("2", count.Text);
-			Assert.Equal(true, AppContext.ahl.Tables["Project"].Rows[0]["ShowAll"]);
+			Assert.Equal(true, AppContext.Data.Tables["Project"].Rows[0]["ShowAll"]);
 			grid.Rows[0].Cells["Status"].Value = 2;
 			grid.Rows[1].Cells["Status"].Value = 1;
 			Ui.Field<RadCheckBox>(window, "categoryCheckBox").Checked = true;

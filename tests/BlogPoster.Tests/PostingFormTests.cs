@@ -79,7 +79,7 @@ public class PostingFormTests
 			PostingForm window = Open();
 			Ui.Field<RadDropDownList>(window, "ddlBlogAccount").SelectedValue = "blogacct2";
 			Assert.Equal(new[] { Ui.Site + "posts/201" }, Links(window));
-			AppContext.ahl.Tables["LINKS"].Rows[2].Delete();
+			AppContext.Data.Tables["LINKS"].Rows[2].Delete();
 			var seen = Ui.Modal(() => Ui.Call(window, "menuSettings_Click"));
 			Assert.Contains("Link list is empty.", string.Join("|", seen));
 		});
@@ -116,7 +116,7 @@ public class PostingFormTests
 			Ui.Field<RadDropDownList>(window, "ddlArticleAccount").SelectedValue = "poster2";
 			Ui.Field<RadDropDownList>(window, "ddlBlogAccount").SelectedValue = "blogacct2";
 			window.Close();
-			DataRow row = AppContext.ahl.Tables["BLOGS"].Rows[0];
+			DataRow row = AppContext.Data.Tables["BLOGS"].Rows[0];
 			Assert.Equal("poster2", row["ProxyUser"]);
 			Assert.Equal("blogacct2", row["LastCreatedDate"]);
 		});
