@@ -1083,25 +1083,25 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
             FilterForm frmFilter = new FilterForm();
             System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(menuImages.Images[1]);
             frmFilter.Icon = System.Drawing.Icon.FromHandle(bmp.GetHicon());
-            frmFilter.CategoryFilter = channelGrid.SelectedRows[0].Cells[StringLookup.chu(-799225100)].Value.ToString();
-            frmFilter.NameFilter = channelGrid.SelectedRows[0].Cells["Kênh"].Value.ToString();
-            frmFilter.CodeFilter = channelGrid.SelectedRows[0].Cells["username"].Value.ToString();
-            frmFilter.StatusFilter = channelGrid.SelectedRows[0].Cells["password"].Value.ToString();
-            frmFilter.NoteFilter = channelGrid.SelectedRows[0].Cells["UpdateStatus"].Value.ToString();
+            frmFilter.Group = channelGrid.SelectedRows[0].Cells[StringLookup.chu(-799225100)].Value.ToString();
+            frmFilter.ItemName = channelGrid.SelectedRows[0].Cells["Kênh"].Value.ToString();
+            frmFilter.UserName = channelGrid.SelectedRows[0].Cells["username"].Value.ToString();
+            frmFilter.Password = channelGrid.SelectedRows[0].Cells["password"].Value.ToString();
+            frmFilter.Note = channelGrid.SelectedRows[0].Cells["UpdateStatus"].Value.ToString();
             frmFilter.Text = "Chỉnh sửa kênh " + channelGrid.SelectedRows[0].Cells["Kênh"].Value.ToString();
             frmFilter.ShowDialog();
             // An empty channel name after the dialog closes means nothing is written back.
-            if (frmFilter.NameFilter.Length == 0)
+            if (frmFilter.ItemName.Length == 0)
                 return;
             // Channel name and username are compared without case and password and status exactly,
             // so changing only the letter case of a username or name does not count as a change.
-            if (frmFilter.CodeFilter.ToLower() != channelGrid.SelectedRows[0].Cells["username"].Value.ToString().ToLower() || frmFilter.NameFilter.ToLower() != channelGrid.SelectedRows[0].Cells["Kênh"].Value.ToString().ToLower() || frmFilter.StatusFilter != channelGrid.SelectedRows[0].Cells["password"].Value.ToString() || frmFilter.NoteFilter != channelGrid.SelectedRows[0].Cells["UpdateStatus"].Value.ToString())
+            if (frmFilter.UserName.ToLower() != channelGrid.SelectedRows[0].Cells["username"].Value.ToString().ToLower() || frmFilter.ItemName.ToLower() != channelGrid.SelectedRows[0].Cells["Kênh"].Value.ToString().ToLower() || frmFilter.Password != channelGrid.SelectedRows[0].Cells["password"].Value.ToString() || frmFilter.Note != channelGrid.SelectedRows[0].Cells["UpdateStatus"].Value.ToString())
             {
                 channelGrid.BeginEdit();
-                channelGrid.SelectedRows[0].Cells["Kênh"].Value = frmFilter.NameFilter;
-                channelGrid.SelectedRows[0].Cells["username"].Value = frmFilter.CodeFilter;
-                channelGrid.SelectedRows[0].Cells["password"].Value = frmFilter.StatusFilter;
-                channelGrid.SelectedRows[0].Cells["UpdateStatus"].Value = frmFilter.NoteFilter;
+                channelGrid.SelectedRows[0].Cells["Kênh"].Value = frmFilter.ItemName;
+                channelGrid.SelectedRows[0].Cells["username"].Value = frmFilter.UserName;
+                channelGrid.SelectedRows[0].Cells["password"].Value = frmFilter.Password;
+                channelGrid.SelectedRows[0].Cells["UpdateStatus"].Value = frmFilter.Note;
                 channelGrid.EndEdit();
                 Modified = true;
             }

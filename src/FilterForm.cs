@@ -5,19 +5,18 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
 /// <summary>
-/// Edits one grid row: CategoryFilter is shown, NameFilter, CodeFilter, StatusFilter and
-/// NoteFilter are edited. OK keeps the edits; Cancel leaves NameFilter empty, which the callers
-/// take as cancel.
+/// Edits one grid row: Group is shown; ItemName, UserName, Password and Note are edited. OK keeps
+/// the edits; Cancel leaves ItemName empty, which the callers take as cancel.
 /// </summary>
 public class FilterForm : RadForm
 {
-	private RadLabel categoryLabel;
+	private RadLabel groupLabel;
 
-	private RadTextBox nameTextBox;
+	private RadTextBox itemNameTextBox;
 
-	private RadTextBox codeTextBox;
+	private RadTextBox userNameTextBox;
 
-	private RadTextBox statusTextBox;
+	private RadTextBox passwordTextBox;
 
 	private RadTextBox noteTextBox;
 
@@ -30,31 +29,31 @@ public class FilterForm : RadForm
 		InitializeComponent();
 	}
 
-	public string CategoryFilter
+	public string Group
 	{
-		get { return categoryLabel.Text; }
-		set { categoryLabel.Text = value; }
+		get { return groupLabel.Text; }
+		set { groupLabel.Text = value; }
 	}
 
-	public string NameFilter
+	public string ItemName
 	{
-		get { return nameTextBox.Text; }
-		set { nameTextBox.Text = value; }
+		get { return itemNameTextBox.Text; }
+		set { itemNameTextBox.Text = value; }
 	}
 
-	public string CodeFilter
+	public string UserName
 	{
-		get { return codeTextBox.Text; }
-		set { codeTextBox.Text = value; }
+		get { return userNameTextBox.Text; }
+		set { userNameTextBox.Text = value; }
 	}
 
-	public string StatusFilter
+	public string Password
 	{
-		get { return statusTextBox.Text; }
-		set { statusTextBox.Text = value; }
+		get { return passwordTextBox.Text; }
+		set { passwordTextBox.Text = value; }
 	}
 
-	public string NoteFilter
+	public string Note
 	{
 		get { return noteTextBox.Text; }
 		set { noteTextBox.Text = value; }
@@ -64,7 +63,7 @@ public class FilterForm : RadForm
 	{
 		if (DialogResult != DialogResult.OK)
 		{
-			NameFilter = string.Empty;
+			ItemName = string.Empty;
 		}
 	}
 
@@ -79,17 +78,17 @@ public class FilterForm : RadForm
 
 	private void InitializeComponent()
 	{
-		categoryLabel = new RadLabel();
-		nameTextBox = Box("nameTextBox", 36);
-		codeTextBox = Box("codeTextBox", 64);
-		statusTextBox = Box("statusTextBox", 92);
+		groupLabel = new RadLabel();
+		itemNameTextBox = Box("itemNameTextBox", 36);
+		userNameTextBox = Box("userNameTextBox", 64);
+		passwordTextBox = Box("passwordTextBox", 92);
 		noteTextBox = Box("noteTextBox", 120);
 		okButton = new RadButton();
 		cancelButton = new RadButton();
 		SuspendLayout();
-		categoryLabel.Location = new Point(12, 10);
-		categoryLabel.Name = "categoryLabel";
-		categoryLabel.Size = new Size(360, 18);
+		groupLabel.Location = new Point(12, 10);
+		groupLabel.Name = "groupLabel";
+		groupLabel.Size = new Size(360, 18);
 		okButton.DialogResult = DialogResult.OK;
 		okButton.Location = new Point(216, 152);
 		okButton.Name = "okButton";
@@ -103,7 +102,7 @@ public class FilterForm : RadForm
 		AcceptButton = okButton;
 		CancelButton = cancelButton;
 		ClientSize = new Size(384, 188);
-		Controls.AddRange(new Control[] { categoryLabel, nameTextBox, codeTextBox, statusTextBox, noteTextBox, okButton, cancelButton });
+		Controls.AddRange(new Control[] { groupLabel, itemNameTextBox, userNameTextBox, passwordTextBox, noteTextBox, okButton, cancelButton });
 		FormBorderStyle = FormBorderStyle.FixedDialog;
 		Name = "FilterForm";
 		StartPosition = FormStartPosition.CenterParent;

@@ -1180,8 +1180,8 @@ public sealed class MainWindow : RadForm, MainForm
 	}
 
 	/// <summary>
-	/// Double-clicking a title opens FilterForm as an edit dialog: NameFilter holds the title,
-	/// CodeFilter the user name, StatusFilter the password and NoteFilter the category.
+	/// Double-clicking a title opens FilterForm as an edit dialog: ItemName holds the title,
+	/// UserName the user name, Password the password and Note the category.
 	/// </summary>
 	private void Grid_CellDoubleClick(object sender, GridViewCellEventArgs e)
 	{
@@ -1190,27 +1190,27 @@ public sealed class MainWindow : RadForm, MainForm
 			FilterForm filterForm = new FilterForm();
 			Bitmap bitmap = new Bitmap(menuImageList.Images[1]);
 			filterForm.Icon = Icon.FromHandle(bitmap.GetHicon());
-			filterForm.CategoryFilter = postGrid.SelectedRows[0].Cells["ItemType"].Value.ToString();
-			filterForm.NameFilter = postGrid.SelectedRows[0].Cells["Title"].Value.ToString();
-			filterForm.CodeFilter = postGrid.SelectedRows[0].Cells["UserName"].Value.ToString();
-			filterForm.StatusFilter = postGrid.SelectedRows[0].Cells["Password"].Value.ToString();
-			filterForm.NoteFilter = postGrid.SelectedRows[0].Cells["Category"].Value.ToString();
+			filterForm.Group = postGrid.SelectedRows[0].Cells["ItemType"].Value.ToString();
+			filterForm.ItemName = postGrid.SelectedRows[0].Cells["Title"].Value.ToString();
+			filterForm.UserName = postGrid.SelectedRows[0].Cells["UserName"].Value.ToString();
+			filterForm.Password = postGrid.SelectedRows[0].Cells["Password"].Value.ToString();
+			filterForm.Note = postGrid.SelectedRows[0].Cells["Category"].Value.ToString();
 			filterForm.Text = "Category: " + postGrid.SelectedRows[0].Cells["Title"].Value.ToString();
 			filterForm.ShowDialog();
 			// An empty title on return is treated as cancel and nothing is written.
-			if (filterForm.NameFilter.Length == 0)
+			if (filterForm.ItemName.Length == 0)
 			{
 				return;
 			}
 			// Title and user name are compared without regard to case, password and category
 			// exactly; any difference writes all four values back.
-			if (filterForm.CodeFilter.ToLower() != postGrid.SelectedRows[0].Cells["UserName"].Value.ToString().ToLower() || filterForm.NameFilter.ToLower() != postGrid.SelectedRows[0].Cells["Title"].Value.ToString().ToLower() || filterForm.StatusFilter != postGrid.SelectedRows[0].Cells["Password"].Value.ToString() || filterForm.NoteFilter != postGrid.SelectedRows[0].Cells["Category"].Value.ToString())
+			if (filterForm.UserName.ToLower() != postGrid.SelectedRows[0].Cells["UserName"].Value.ToString().ToLower() || filterForm.ItemName.ToLower() != postGrid.SelectedRows[0].Cells["Title"].Value.ToString().ToLower() || filterForm.Password != postGrid.SelectedRows[0].Cells["Password"].Value.ToString() || filterForm.Note != postGrid.SelectedRows[0].Cells["Category"].Value.ToString())
 			{
 				postGrid.BeginEdit();
-				postGrid.SelectedRows[0].Cells["Title"].Value = filterForm.NameFilter;
-				postGrid.SelectedRows[0].Cells["UserName"].Value = filterForm.CodeFilter;
-				postGrid.SelectedRows[0].Cells["Password"].Value = filterForm.StatusFilter;
-				postGrid.SelectedRows[0].Cells["Category"].Value = filterForm.NoteFilter;
+				postGrid.SelectedRows[0].Cells["Title"].Value = filterForm.ItemName;
+				postGrid.SelectedRows[0].Cells["UserName"].Value = filterForm.UserName;
+				postGrid.SelectedRows[0].Cells["Password"].Value = filterForm.Password;
+				postGrid.SelectedRows[0].Cells["Category"].Value = filterForm.Note;
 				postGrid.EndEdit();
 				HasChanges = true;
 			}

@@ -222,17 +222,17 @@ public class MainWindowTests
 			Ui.Modal(() => Ui.Call(window, "Grid_CellDoubleClick", grid, title), form =>
 			{
 				Assert.Equal("Category: ArticleSiteA", form.Text);
-				((FilterForm)form).StatusFilter = "changed";
+				((FilterForm)form).Password = "changed";
 				Ui.Field<RadButton>(form, "cancelButton").PerformClick();
 			});
 			Assert.Equal("secret", grid.Rows[0].Cells["Password"].Value);
 			Ui.Modal(() => Ui.Call(window, "Grid_CellDoubleClick", grid, title), form =>
 			{
 				FilterForm filter = (FilterForm)form;
-				Assert.Equal("Publish", Ui.Field<RadLabel>(form, "categoryLabel").Text);
-				filter.NameFilter = "ZSite";
-				filter.StatusFilter = "changed";
-				filter.NoteFilter = "PHP Tips";
+				Assert.Equal("Publish", Ui.Field<RadLabel>(form, "groupLabel").Text);
+				filter.ItemName = "ZSite";
+				filter.Password = "changed";
+				filter.Note = "PHP Tips";
 				Ui.Field<RadButton>(form, "okButton").PerformClick();
 			});
 			GridViewRowInfo edited = grid.Rows.Single(row => row.Cells["Title"].Value.ToString() == "ZSite");
