@@ -290,12 +290,12 @@ public sealed class MainWindow : RadForm, MainForm
 	public MainWindow()
 	{
 		InitializeComponent();
-		RadMenuItem radMenuItem = new RadMenuItem("Show Log");
-		radMenuItem.Click += ShowLogMenuItem_Click;
-		RadMenuItem radMenuItem2 = new RadMenuItem("Export In TXT");
-		radMenuItem2.Click += ExportLogMenuItem_Click;
-		gridContextMenu.Items.Add(radMenuItem);
-		gridContextMenu.Items.Add(radMenuItem2);
+		RadMenuItem showLogItem = new RadMenuItem("Show Log");
+		showLogItem.Click += ShowLogMenuItem_Click;
+		RadMenuItem exportLogItem = new RadMenuItem("Export In TXT");
+		exportLogItem.Click += ExportLogMenuItem_Click;
+		gridContextMenu.Items.Add(showLogItem);
+		gridContextMenu.Items.Add(exportLogItem);
 	}
 
 	/// <summary>
@@ -306,9 +306,9 @@ public sealed class MainWindow : RadForm, MainForm
 	{
 		try
 		{
-			RadGridView radGridView = (RadGridView)gridContextMenu.Tag;
+			RadGridView grid = (RadGridView)gridContextMenu.Tag;
 			DetailForm detailForm = new DetailForm();
-			detailForm.LogKey = radGridView.SelectedRows[0].Cells[4].Value.ToString();
+			detailForm.LogKey = grid.SelectedRows[0].Cells[4].Value.ToString();
 			detailForm.ShowDialog();
 		}
 		catch
@@ -324,14 +324,13 @@ public sealed class MainWindow : RadForm, MainForm
 	{
 		try
 		{
-			RadGridView radGridView = (RadGridView)gridContextMenu.Tag;
+			RadGridView grid = (RadGridView)gridContextMenu.Tag;
 			string text = string.Empty;
-			foreach (GridViewRowInfo row in radGridView.Rows)
+			foreach (GridViewRowInfo row in grid.Rows)
 			{
 				try
 				{
-					object value = row.Cells["Status"].Value;
-					if (value.ToString() == "2")
+					if (row.Cells["Status"].Value.ToString() == "2")
 					{
 						// The first entry is assigned without a separator so the text never starts
 						// with a blank line.
@@ -406,14 +405,14 @@ public sealed class MainWindow : RadForm, MainForm
 	{
 		try
 		{
-			for (int num = postGrid.Rows.Count - 1; num >= 0; num--)
+			for (int index = postGrid.Rows.Count - 1; index >= 0; index--)
 			{
-				if (postGrid.Rows[num].Cells["Title"].Value.ToString() == title)
+				if (postGrid.Rows[index].Cells["Title"].Value.ToString() == title)
 				{
 					// Counts only while the row is still queued (0), so a second report for the
 					// same title updates the icon without counting twice; for example a failure
 					// then a success leaves failedCount at 1 and shows the success icon.
-					if (postGrid.Rows[num].Cells["Status"].Value.ToString() == "0")
+					if (postGrid.Rows[index].Cells["Status"].Value.ToString() == "0")
 					{
 						if (success)
 						{
@@ -426,13 +425,13 @@ public sealed class MainWindow : RadForm, MainForm
 					}
 					if (success)
 					{
-						postGrid.Rows[num].Cells["StatusImage"].Value = statusImageList.Images[2];
-						postGrid.Rows[num].Cells["Status"].Value = 2;
+						postGrid.Rows[index].Cells["StatusImage"].Value = statusImageList.Images[2];
+						postGrid.Rows[index].Cells["Status"].Value = 2;
 					}
 					else
 					{
-						postGrid.Rows[num].Cells["StatusImage"].Value = statusImageList.Images[1];
-						postGrid.Rows[num].Cells["Status"].Value = 1;
+						postGrid.Rows[index].Cells["StatusImage"].Value = statusImageList.Images[1];
+						postGrid.Rows[index].Cells["Status"].Value = 1;
 					}
 					break;
 				}
@@ -458,18 +457,18 @@ public sealed class MainWindow : RadForm, MainForm
 	{
 		try
 		{
-			int num = -1;
+			int index = -1;
 			foreach (MyThreadBlog thread in AllFunction.ListMyThread)
 			{
-				num++;
+				index++;
 				if (thread.threadName == threadName)
 				{
 					break;
 				}
 			}
-			if (num > -1 && num < AllFunction.ListMyThread.Count && AllFunction.ListMyThread[num].threadName == threadName)
+			if (index > -1 && index < AllFunction.ListMyThread.Count && AllFunction.ListMyThread[index].threadName == threadName)
 			{
-				AllFunction.ListMyThread.RemoveAt(num);
+				AllFunction.ListMyThread.RemoveAt(index);
 			}
 			progressBar.Value1++;
 			// Integer percentage, for example 3 of 8 finished gives 300 / 8 = 37 %; a zero Maximum
@@ -526,10 +525,9 @@ public sealed class MainWindow : RadForm, MainForm
 		// choices persist with the project.
 		foreach (Control item in filterGroupBox.Controls)
 		{
-			RadCheckBox radCheckBox;
-			if ((object)item.GetType() == typeof(RadCheckBox))
+			if (item.GetType() == typeof(RadCheckBox))
 			{
-				radCheckBox = (RadCheckBox)item;
+				RadCheckBox radCheckBox = (RadCheckBox)item;
 				if (radCheckBox.Tag != null)
 				{
 					radCheckBox.DataBindings.Add("Checked", projectView, radCheckBox.Tag.ToString(), true, DataSourceUpdateMode.OnPropertyChanged);
@@ -579,13 +577,13 @@ public sealed class MainWindow : RadForm, MainForm
 		postGrid.AutoExpandGroups = true;
 		postGrid.ShowGroupPanel = false;
 		Text = "Preparing Run : " + ProfileName;
-		foreach (Control item2 in articlePage.Controls)
+		foreach (Control item in articlePage.Controls)
 		{
-			if ((object)item2.GetType() != typeof(RadTextBox))
+			if (item.GetType() != typeof(RadTextBox))
 			{
 				continue;
 			}
-			RadTextBox radTextBox = (RadTextBox)item2;
+			RadTextBox radTextBox = (RadTextBox)item;
 			if (radTextBox.Tag != null)
 			{
 				// The handler is attached before the binding, so the values loaded by the binding
@@ -599,21 +597,21 @@ public sealed class MainWindow : RadForm, MainForm
 		pageView.SelectedPage = builderPage;
 		// Adds grid rows for articles that have none before the initial selection count is taken.
 		RefreshPostRows();
-		int num = 0;
+		int selectedCount = 0;
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
 			try
 			{
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 	}
 
 	/// <summary>
@@ -630,60 +628,60 @@ public sealed class MainWindow : RadForm, MainForm
 			if (networkUserNameDropDown.SelectedValue != null && networkUserNameDropDown.SelectedValue.ToString().Length != 0)
 			{
 				postGrid.BeginUpdate();
-				Dictionary<string, string> dictionary = new Dictionary<string, string>();
-				Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
+				Dictionary<string, string> missingTitles = new Dictionary<string, string>();
+				Dictionary<string, string> categories = new Dictionary<string, string>();
 				foreach (string key in AllFunction.ListArticleClass.Keys)
 				{
 					try
 					{
 						// The catch keeps a duplicate title from stopping the loop.
-						dictionary.Add(key, "Publish");
+						missingTitles.Add(key, "Publish");
 					}
 					catch
 					{
 					}
 				}
-				string key2;
-				List<GridViewRowInfo> list = new List<GridViewRowInfo>();
+				string title;
+				List<GridViewRowInfo> rowsToRemove = new List<GridViewRowInfo>();
 				foreach (GridViewRowInfo row in postGrid.Rows)
 				{
-					if (dictionary.ContainsKey(row.Cells["Title"].Value.ToString()))
+					if (missingTitles.ContainsKey(row.Cells["Title"].Value.ToString()))
 					{
-						dictionary.Remove(row.Cells["Title"].Value.ToString());
+						missingTitles.Remove(row.Cells["Title"].Value.ToString());
 					}
 					else
 					{
-						list.Add(row);
+						rowsToRemove.Add(row);
 					}
 				}
-				foreach (GridViewRowInfo item in list)
+				foreach (GridViewRowInfo item in rowsToRemove)
 				{
 					postGrid.Rows.Remove(item);
 				}
 				// New Ids continue from the number of rows left after removal.
-				int num = postGrid.Rows.Count;
-				string text = networkUserNameDropDown.SelectedValue.ToString();
-				foreach (string key3 in dictionary.Keys)
+				int id = postGrid.Rows.Count;
+				string userName = networkUserNameDropDown.SelectedValue.ToString();
+				foreach (string key in missingTitles.Keys)
 				{
-					num++;
+					id++;
 					// Positional values that must follow the column order of the ListPost table in
 					// the shared data set; the chosen user name and ProfileKey are included in
 					// each new row.
-					dataSet.Tables["ListPost"].Rows.Add(false, num, key3, string.Empty, dictionary[key3], string.Empty, string.Empty, text, ProfileKey, 0, 0);
+					dataSet.Tables["ListPost"].Rows.Add(false, id, key, string.Empty, missingTitles[key], string.Empty, string.Empty, userName, ProfileKey, 0, 0);
 				}
-				foreach (GridViewRowInfo row2 in postGrid.Rows)
+				foreach (GridViewRowInfo row in postGrid.Rows)
 				{
 					try
 					{
-						key2 = row2.Cells["Title"].Value.ToString();
+						title = row.Cells["Title"].Value.ToString();
 						// The numeric Status doubles as an index into statusImageList, so the icon
 						// always follows the status value.
-						row2.Cells["StatusImage"].Value = statusImageList.Images[Convert.ToInt32(row2.Cells["Status"].Value)];
-						if (row2.Cells["Category"].Value == null || row2.Cells["Category"].Value.ToString().Length == 0)
+						row.Cells["StatusImage"].Value = statusImageList.Images[Convert.ToInt32(row.Cells["Status"].Value)];
+						if (row.Cells["Category"].Value == null || row.Cells["Category"].Value.ToString().Length == 0)
 						{
-							if (dictionary2.ContainsKey(key2))
+							if (categories.ContainsKey(title))
 							{
-								row2.Cells["Category"].Value = dictionary2[key2];
+								row.Cells["Category"].Value = categories[title];
 							}
 						}
 					}
@@ -731,7 +729,7 @@ public sealed class MainWindow : RadForm, MainForm
 	/// </summary>
 	private void SelectAll_ToggleStateChanged(object sender, StateChangedEventArgs e)
 	{
-		int num = 0;
+		int selectedCount = 0;
 		postGrid.BeginUpdate();
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
@@ -740,14 +738,14 @@ public sealed class MainWindow : RadForm, MainForm
 				row.Cells["Select"].Value = selectAllCheckBox.Checked;
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 		postGrid.EndUpdate();
 	}
 
@@ -756,7 +754,7 @@ public sealed class MainWindow : RadForm, MainForm
 	/// </summary>
 	private void AllPost_ToggleStateChanged(object sender, StateChangedEventArgs e)
 	{
-		int num = 0;
+		int selectedCount = 0;
 		postGrid.BeginUpdate();
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
@@ -768,14 +766,14 @@ public sealed class MainWindow : RadForm, MainForm
 				}
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 		postGrid.EndUpdate();
 	}
 
@@ -784,7 +782,7 @@ public sealed class MainWindow : RadForm, MainForm
 	/// </summary>
 	private void CategoryOther_ToggleStateChanged(object sender, StateChangedEventArgs e)
 	{
-		int num = 0;
+		int selectedCount = 0;
 		postGrid.BeginUpdate();
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
@@ -796,14 +794,14 @@ public sealed class MainWindow : RadForm, MainForm
 				}
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 		postGrid.EndUpdate();
 	}
 
@@ -812,7 +810,7 @@ public sealed class MainWindow : RadForm, MainForm
 	/// </summary>
 	private void Category_ToggleStateChanged(object sender, StateChangedEventArgs e)
 	{
-		int num = 0;
+		int selectedCount = 0;
 		postGrid.BeginUpdate();
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
@@ -824,14 +822,14 @@ public sealed class MainWindow : RadForm, MainForm
 				}
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 		postGrid.EndUpdate();
 	}
 
@@ -857,8 +855,7 @@ public sealed class MainWindow : RadForm, MainForm
 			AllFunction.ListMyThread.Clear();
 			// Kills every process with that name, including ones this program did not start; a
 			// process that refuses is skipped.
-			Process[] processesByName = Process.GetProcessesByName("chromedriver");
-			foreach (var process in processesByName)
+			foreach (Process process in Process.GetProcessesByName("chromedriver"))
 			{
 				try
 				{
@@ -893,7 +890,7 @@ public sealed class MainWindow : RadForm, MainForm
 		{
 		}
 		HasChanges = true;
-		int num = 0;
+		int queuedCount = 0;
 		successCount = 0;
 		failedCount = 0;
 		progressBar.Text = "Preparing";
@@ -915,16 +912,16 @@ public sealed class MainWindow : RadForm, MainForm
 				// outcome.
 				postGrid.Rows[i].Cells["Status"].Value = "0";
 				postGrid.Rows[i].Cells["StatusImage"].Value = statusImageList.Images[Convert.ToInt32(postGrid.Rows[i].Cells["Status"].Value)];
-				BlogBase value = AllFunction.ListArticleClass[postGrid.Rows[i].Cells["Title"].Value.ToString()];
-				((ArticleBase)(object)value).ArticleCategory = postGrid.Rows[i].Cells["Category"].Value.ToString();
-				if (value != null)
+				BlogBase article = AllFunction.ListArticleClass[postGrid.Rows[i].Cells["Title"].Value.ToString()];
+				((ArticleBase)article).ArticleCategory = postGrid.Rows[i].Cells["Category"].Value.ToString();
+				if (article != null)
 				{
-					value.UserName = postGrid.Rows[i].Cells["UserName"].Value.ToString();
-					value.Password = postGrid.Rows[i].Cells["Password"].Value.ToString();
-					// A MyThreadBlog is created for the article, named after value.GetName(); no
+					article.UserName = postGrid.Rows[i].Cells["UserName"].Value.ToString();
+					article.Password = postGrid.Rows[i].Cells["Password"].Value.ToString();
+					// A MyThreadBlog is created for the article, named after article.GetName(); no
 					// reference to it is kept here.
-					new MyThreadBlog(BaseClass.Action.Blog, value, value.GetName(), "Blog; " + value.GetName());
-					num++;
+					new MyThreadBlog(BaseClass.Action.Blog, article, article.GetName(), "Blog; " + article.GetName());
+					queuedCount++;
 				}
 			}
 		}
@@ -933,7 +930,7 @@ public sealed class MainWindow : RadForm, MainForm
 		{
 			// The bar's maximum is the number of rows actually queued, which Finish uses for the
 			// percentage.
-			progressBar.Maximum = num;
+			progressBar.Maximum = queuedCount;
 			progressBar.Value1 = 0;
 		}
 		catch
@@ -942,7 +939,7 @@ public sealed class MainWindow : RadForm, MainForm
 		// Saves the login details and actions after the articles have received the grid's values.
 		AllFunction.SaveLoginInfo();
 		AllFunction.SaveDllAction();
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = queuedCount.ToString();
 	}
 
 	private void MainWindow_Load(object sender, EventArgs e)
@@ -963,7 +960,7 @@ public sealed class MainWindow : RadForm, MainForm
 		AllFunction.SocialArticleTitle = socialTitleTextBox.Text;
 		AllFunction.SocialArticleTag = socialTagTextBox.Text;
 		AllFunction.SocialArticleContent = socialContentTextBox.Text;
-		string link = AllFunction.SocialArticleLink = string.Empty;
+		AllFunction.SocialArticleLink = string.Empty;
 		ArticleBase articleBase = new ArticleBase();
 		AllFunction.ArticleArticleSummary = articleSummaryTextBox.Text;
 		AllFunction.ArticleArticleResource = articleResourceTextBox.Text;
@@ -984,12 +981,12 @@ public sealed class MainWindow : RadForm, MainForm
 		{
 			errors += "\r\nLength ArticleResource > 299";
 		}
-		string[] array = articleTag.Split(new string[2]
+		string[] tags = articleTag.Split(new string[2]
 		{
 			"\r\n",
 			","
 		}, StringSplitOptions.RemoveEmptyEntries);
-		if (array.Length > 3)
+		if (tags.Length > 3)
 		{
 			errors += "\r\nTag only 3 tag";
 		}
@@ -1049,7 +1046,6 @@ public sealed class MainWindow : RadForm, MainForm
 	/// </summary>
 	private void Grid_ContextMenuOpening(object sender, ContextMenuOpeningEventArgs e)
 	{
-		RadGridView radGridView = (RadGridView)sender;
 		e.ContextMenu = gridContextMenu;
 		gridContextMenu.Tag = sender;
 	}
@@ -1073,21 +1069,21 @@ public sealed class MainWindow : RadForm, MainForm
 		{
 		}
 		postGrid.EndEdit();
-		int num = 0;
+		int selectedCount = 0;
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
 			try
 			{
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 	}
 
 	private void Grid_CellBeginEdit(object sender, GridViewCellCancelEventArgs e)
@@ -1122,9 +1118,7 @@ public sealed class MainWindow : RadForm, MainForm
 			}
 			// The article's Category holds one choice per line, and each line is trimmed before it
 			// is added to the list.
-			string[] array = category.Split(separator, StringSplitOptions.None);
-			string[] array2 = array;
-			foreach (string item in array2)
+			foreach (string item in category.Split(separator, StringSplitOptions.None))
 			{
 				radDropDownListEditorElement.Items.Add(item.Trim());
 			}
@@ -1133,7 +1127,6 @@ public sealed class MainWindow : RadForm, MainForm
 		if (e.Column.Name == "Select")
 		{
 			RadCheckBoxEditor radCheckBoxEditor = (RadCheckBoxEditor)postGrid.ActiveEditor;
-			RadCheckBoxEditorElement radCheckBoxEditorElement = (RadCheckBoxEditorElement)radCheckBoxEditor.EditorElement;
 			radCheckBoxEditor.ValueChanged -= CheckBoxEditor_ValueChanged;
 			radCheckBoxEditor.ValueChanged += CheckBoxEditor_ValueChanged;
 		}
@@ -1141,21 +1134,21 @@ public sealed class MainWindow : RadForm, MainForm
 
 	private void UpdateSelectedCount()
 	{
-		int num = 0;
+		int selectedCount = 0;
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
 			try
 			{
 				if ((bool)row.Cells["Select"].Value)
 				{
-					num++;
+					selectedCount++;
 				}
 			}
 			catch
 			{
 			}
 		}
-		selectedCountLabel.Text = num.ToString();
+		selectedCountLabel.Text = selectedCount.ToString();
 	}
 
 	/// <summary>
@@ -1171,8 +1164,8 @@ public sealed class MainWindow : RadForm, MainForm
 	{
 		try
 		{
-			RadDropDownTextBoxElement radDropDownTextBoxElement = (RadDropDownTextBoxElement)sender;
-			postGrid.Rows[editingRowIndex].Cells["Category"].Value = ((RadItem)radDropDownTextBoxElement).Text;
+			RadDropDownTextBoxElement textBoxElement = (RadDropDownTextBoxElement)sender;
+			postGrid.Rows[editingRowIndex].Cells["Category"].Value = textBoxElement.Text;
 		}
 		catch
 		{
@@ -1227,7 +1220,7 @@ public sealed class MainWindow : RadForm, MainForm
 		{
 			"\r\n"
 		};
-		string[] array = categoryTextBox.Text.ToLower().Trim().Split(new string[] { "\r\n", ";" }, StringSplitOptions.RemoveEmptyEntries);
+		string[] terms = categoryTextBox.Text.ToLower().Trim().Split(new string[] { "\r\n", ";" }, StringSplitOptions.RemoveEmptyEntries);
 		foreach (GridViewRowInfo row in postGrid.Rows)
 		{
 			string category = AllFunction.ListArticleClass[row.Cells["Title"].Value.ToString()].Category;
@@ -1235,31 +1228,28 @@ public sealed class MainWindow : RadForm, MainForm
 			// single term or empty.
 			if (category.Length == 0)
 			{
-				if (array.Length <= 1)
+				if (terms.Length <= 1)
 				{
 					row.Cells["Category"].Value = categoryTextBox.Text;
 				}
 				continue;
 			}
-			string[] array2 = category.Split(separator, StringSplitOptions.None);
-			bool flag = false;
-			string[] array3 = array2;
+			bool matched = false;
 			// The first category line, in list order, that contains any term wins; for example,
 			// the list "Web Design" and "PHP Tips" with input "php" gives "PHP Tips", and a row
 			// with no match keeps its value.
-			foreach (string text in array3)
+			foreach (string line in category.Split(separator, StringSplitOptions.None))
 			{
-				string[] array4 = array;
-				foreach (string text2 in array4)
+				foreach (string term in terms)
 				{
-					if (text.ToLower().Contains(text2))
+					if (line.ToLower().Contains(term))
 					{
-						row.Cells["Category"].Value = text.Trim();
-						flag = true;
+						row.Cells["Category"].Value = line.Trim();
+						matched = true;
 						break;
 					}
 				}
-				if (flag)
+				if (matched)
 				{
 					break;
 				}
@@ -2088,16 +2078,14 @@ public sealed class MainWindow : RadForm, MainForm
 		networkUserNameDropDown.SelectedValueChanged += NetworkUserName_SelectedValueChanged;
 		mainMenu.Controls.Add(networkUserNameDropDown);
 		mainMenu.ImageList = menuImageList;
-		RadItemOwnerCollection items = mainMenu.Items;
-		RadItem[] radItemArray = new RadItem[5]
+		mainMenu.Items.AddRange(new RadItem[5]
 		{
 			settingsMenuItem,
 			advancedMenuItem,
 			updateMenuItem,
 			setCategoryMenuItem,
 			runMenuButtonItem
-		};
-		items.AddRange(radItemArray);
+		});
 		mainMenu.Location = new Point(0, 0);
 		mainMenu.Name = "radMenu1";
 		mainMenu.Size = new Size(992, 36);

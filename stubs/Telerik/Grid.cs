@@ -407,14 +407,8 @@ namespace Telerik.WinControls.UI
 		public object EditorElement { get; }
 	}
 
-	public class RadCheckBoxEditorElement
-	{
-	}
-
 	public class RadCheckBoxEditor
 	{
-		public object EditorElement { get; } = new RadCheckBoxEditorElement();
-
 		public event EventHandler ValueChanged;
 
 		internal void OnValueChanged()
