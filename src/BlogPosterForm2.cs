@@ -187,7 +187,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
         }
     }
 
-    public void FinishBlog(string threadName, string title, string linklaravot, bool ischeck, int sotin, object o)
+    public void FinishBlog(string threadName, string title, string linklaravot, bool success, int sotin, object o)
     {
         try
         {
@@ -204,7 +204,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
                     // row is not counted.
                     if (channelGrid.Rows[idx].Cells["ack"].Value.ToString() == StringLookup.chu(-799222308))
                     {
-                        if (ischeck)
+                        if (success)
                             successCount++;
                         else
                             failCount++;
@@ -213,7 +213,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
                     // Success stores ack 2 with image 2 and failure stores ack 1 with image 1, so
                     // the state and its icon index always match. PostErrorToggled and
                     // PasswordErrorToggled select rows by these two values.
-                    if (ischeck == true)
+                    if (success)
                     {
                         channelGrid.Rows[idx].Cells["Icon"].Value = statusImages.Images[2];
                         channelGrid.Rows[idx].Cells["ack"].Value = 2;
@@ -763,12 +763,11 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
             // Empties the shared thread list, then ends every process on the machine named
             // WatiN_Firefox; a process that cannot be killed is skipped.
             BaseClass.AllFunction.ListMyThread.Clear();
-            Process[] arrayWatiN = Process.GetProcessesByName("WatiN_Firefox");
-            foreach (Process prodWatiN in arrayWatiN)
+            foreach (Process process in Process.GetProcessesByName("WatiN_Firefox"))
             {
                 try
                 {
-                    prodWatiN.Kill();
+                    process.Kill();
                 }
                 catch
                 {
@@ -833,10 +832,9 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
                     // that state back into an image index.
                     channelGrid.Rows[i].Cells["ack"].Value = StringLookup.chu(-799222308);
                     channelGrid.Rows[i].Cells["Icon"].Value = statusImages.Images[int.Parse(channelGrid.Rows[i].Cells["ack"].Value.ToString())];
-                    BaseClass.BlogBase basegen = null;
                     // The channel class is found by the row's Kênh text, and the row's credentials
                     // are copied into it before its thread is created.
-                    basegen = BaseClass.AllFunction.ListBlogClass[channelGrid.Rows[i].Cells["Kênh"].Value.ToString()];
+                    BaseClass.BlogBase basegen = BaseClass.AllFunction.ListBlogClass[channelGrid.Rows[i].Cells["Kênh"].Value.ToString()];
                     if (basegen != null)
                     {
                         basegen.UserName = channelGrid.Rows[i].Cells["username"].Value.ToString();
@@ -933,8 +931,6 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
     void GridContextMenuOpening(object sender, ContextMenuOpeningEventArgs e)
     {
-        RadGridView grid = (RadGridView)sender;
-
         // Swaps the grid's default menu for the shared one and records which grid opened it.
         e.ContextMenu = gridContextMenu;
         gridContextMenu.Tag = sender;
@@ -1018,7 +1014,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
     void DiagramClicked(object sender, EventArgs e)
     {
         BrowserForm frmDiagram = new BrowserForm();
-        string textDir = System.IO.Path.Combine(Application.StartupPath, StringLookup.chu(-799226520));
+        string path = System.IO.Path.Combine(Application.StartupPath, StringLookup.chu(-799226520));
         StreamWriter strw = null;
         SocialBase social = new SocialBase();
 
@@ -1049,7 +1045,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
         {
             // Overwrites the file under the startup folder. A write failure is ignored, and the
             // browser form still opens below.
-            strw = new StreamWriter(textDir, false);
+            strw = new StreamWriter(path, false);
             strw.Write(htmlCode);
         }
         catch

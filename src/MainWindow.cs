@@ -1274,7 +1274,7 @@ public sealed class MainWindow : RadForm, MainForm
 	private void InitializeComponent()
 	{
 		components = new Container();
-		ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MainWindow));
+		ComponentResourceManager resources = new ComponentResourceManager(typeof(MainWindow));
 		settingsMenuItem = new RadMenuItem();
 		statusImageList = new ImageList(components);
 		openFileDialog = new OpenFileDialog();
@@ -1432,14 +1432,14 @@ public sealed class MainWindow : RadForm, MainForm
 		settingsMenuItem.AccessibleDescription = "Settings";
 		settingsMenuItem.AccessibleName = "Settings";
 		settingsMenuItem.Class = string.Empty;
-		settingsMenuItem.Image = (Image)componentResourceManager.GetObject("Settings.Image");
+		settingsMenuItem.Image = (Image)resources.GetObject("Settings.Image");
 		settingsMenuItem.ImageIndex = 0;
 		settingsMenuItem.ImageKey = "Settings.png";
 		settingsMenuItem.Name = "Settings";
 		settingsMenuItem.Text = "Settings";
 		settingsMenuItem.Visibility = ElementVisibility.Visible;
 		settingsMenuItem.Click += SettingsMenuItem_Click;
-		statusImageList.ImageStream = (ImageListStreamer)componentResourceManager.GetObject("MenuButton.RadMenuItem.DropDown.Images.ImageStream");
+		statusImageList.ImageStream = (ImageListStreamer)resources.GetObject("MenuButton.RadMenuItem.DropDown.Images.ImageStream");
 		statusImageList.TransparentColor = Color.Transparent;
 		statusImageList.Images.SetKeyName(0, "question.png");
 		statusImageList.Images.SetKeyName(1, "Success.png");
@@ -1749,14 +1749,14 @@ public sealed class MainWindow : RadForm, MainForm
 		advancedMenuItem.AccessibleDescription = "Advanced";
 		advancedMenuItem.AccessibleName = "Advanced";
 		advancedMenuItem.Class = string.Empty;
-		advancedMenuItem.Image = (Image)componentResourceManager.GetObject("Advanced.Image");
+		advancedMenuItem.Image = (Image)resources.GetObject("Advanced.Image");
 		advancedMenuItem.ImageIndex = 2;
 		advancedMenuItem.ImageKey = "go.png";
 		advancedMenuItem.Name = "Preference";
 		advancedMenuItem.Text = "Advanced";
 		advancedMenuItem.Visibility = ElementVisibility.Visible;
 		advancedMenuItem.Click += AdvancedMenuItem_Click;
-		menuImageList.ImageStream = (ImageListStreamer)componentResourceManager.GetObject("MenuButton.RadMenuItem.DropDown.Images.ImageStream1");
+		menuImageList.ImageStream = (ImageListStreamer)resources.GetObject("MenuButton.RadMenuItem.DropDown.Images.ImageStream1");
 		menuImageList.TransparentColor = Color.Transparent;
 		menuImageList.Images.SetKeyName(0, "Settings.png");
 		menuImageList.Images.SetKeyName(1, "Article.png");
@@ -1799,7 +1799,7 @@ public sealed class MainWindow : RadForm, MainForm
 		updateMenuItem.AccessibleDescription = "Check For Update";
 		updateMenuItem.AccessibleName = "Check For Update";
 		updateMenuItem.Class = string.Empty;
-		updateMenuItem.Image = (Image)componentResourceManager.GetObject("Update.Image");
+		updateMenuItem.Image = (Image)resources.GetObject("Update.Image");
 		updateMenuItem.ImageIndex = 5;
 		updateMenuItem.Name = "Update";
 		updateMenuItem.Text = "Check For Update";
@@ -2096,7 +2096,7 @@ public sealed class MainWindow : RadForm, MainForm
 		ClientSize = new Size(992, 667);
 		Controls.Add(pageView);
 		Controls.Add(mainMenu);
-		Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+		Icon = (Icon)resources.GetObject("$this.Icon");
 		Name = "fAllAction";
 		RootElement.ApplyShapeToControl = true;
 		StartPosition = FormStartPosition.CenterScreen;

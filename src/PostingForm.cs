@@ -62,7 +62,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager ComponentResourceManager1 = new System.ComponentModel.ComponentResourceManager(typeof(PostingForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PostingForm));
         this.menuStart = new Telerik.WinControls.UI.RadMenuItem();
         this.imageList2 = new ImageList(this.components);
         this.openFileDialog1 = new OpenFileDialog();
@@ -211,7 +211,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         this.menuStart.AccessibleDescription = "Google";
         this.menuStart.AccessibleName = "Google";
         this.menuStart.Class = "";
-        this.menuStart.Image = ((System.Drawing.Image)(ComponentResourceManager1.GetObject("RadMenuItem6.Image")));
+        this.menuStart.Image = ((System.Drawing.Image)(resources.GetObject("RadMenuItem6.Image")));
         this.menuStart.ImageIndex = 0;
         this.menuStart.ImageKey = "Post.png";
         this.menuStart.Name = "RadMenuItem6";
@@ -221,7 +221,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         // 
         // ImageList2
         // 
-        this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(ComponentResourceManager1.GetObject("ImageList2.ImageStream")));
+        this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList2.ImageStream")));
         this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
         this.imageList2.Images.SetKeyName(0, "Google.png");
         this.imageList2.Images.SetKeyName(1, "Post.png");
@@ -458,7 +458,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         this.menuSettings.AccessibleDescription = "Setting";
         this.menuSettings.AccessibleName = "Setting";
         this.menuSettings.Class = "";
-        this.menuSettings.Image = ((System.Drawing.Image)(ComponentResourceManager1.GetObject("RadMenuItem4.Image")));
+        this.menuSettings.Image = ((System.Drawing.Image)(resources.GetObject("RadMenuItem4.Image")));
         this.menuSettings.ImageIndex = 1;
         this.menuSettings.Name = "RadMenuItem4";
         this.menuSettings.Text = "Settings";
@@ -470,7 +470,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         this.menuLog.AccessibleDescription = "Log";
         this.menuLog.AccessibleName = "Log";
         this.menuLog.Class = "";
-        this.menuLog.Image = ((System.Drawing.Image)(ComponentResourceManager1.GetObject("RadMenuItem8.Image")));
+        this.menuLog.Image = ((System.Drawing.Image)(resources.GetObject("RadMenuItem8.Image")));
         this.menuLog.ImageIndex = 2;
         this.menuLog.ImageKey = "History.png";
         this.menuLog.Name = "RadMenuItem8";
@@ -480,7 +480,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         // 
         // ImageList1
         // 
-        this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(ComponentResourceManager1.GetObject("ImageList1.ImageStream")));
+        this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList1.ImageStream")));
         this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
         this.imageList1.Images.SetKeyName(0, "Post.png");
         this.imageList1.Images.SetKeyName(1, "LinksManager.png");
@@ -581,7 +581,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         this.menuExport.AccessibleDescription = "Export";
         this.menuExport.AccessibleName = "Export";
         this.menuExport.Class = "";
-        this.menuExport.Image = ((System.Drawing.Image)(ComponentResourceManager1.GetObject("RadMenuItem9.Image")));
+        this.menuExport.Image = ((System.Drawing.Image)(resources.GetObject("RadMenuItem9.Image")));
         this.menuExport.ImageIndex = 5;
         this.menuExport.Name = "RadMenuItem9";
         this.menuExport.Text = "Export";
@@ -1117,7 +1117,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         this.ClientSize = new System.Drawing.Size(992, 667);
         this.Controls.Add(this.mainMenu);
         this.Controls.Add(this.tabContainer);
-        this.Icon = ((System.Drawing.Icon)(ComponentResourceManager1.GetObject("$this.Icon")));
+        this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
         this.Name = "frmInterface";
         this.RootElement.ApplyShapeToControl = true;
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -1251,14 +1251,12 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
                 linkId++;
                 try
                 {
-                    DataRowCollection rows = dataSet1.Tables["LINKS"].Rows;
-                    object[] values = new object[] {
+                    dataSet1.Tables["LINKS"].Rows.Add(new object[] {
                         ddlBlogAccount.SelectedValue.ToString(),
                         linkId,
                         DateTime.Now,
                         link,
-                        ownerKey };
-                    rows.Add(values);
+                        ownerKey });
                     break;
                 }
                 catch (ConstraintException)
@@ -1434,8 +1432,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         try
         {
             BaseClass.AllFunction.ListMyThread.Clear();
-            Process[] processes = Process.GetProcessesByName("PHIx");
-            foreach (Process process in processes)
+            foreach (Process process in Process.GetProcessesByName("PHIx"))
             {
                 try
                 {
@@ -1499,15 +1496,12 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         urlStatuses.Clear();
         // Every line becomes a job, blank lines included; each job is named "PostBuildpost"
         // followed by its URL, so duplicate URLs give duplicate names.
-        string[] urls = txtUrls.Lines;
-        foreach (string url in urls)
+        foreach (string url in txtUrls.Lines)
         {
-            BaseClass.BlogBase blogBase = null;
             BaseClass.ProfileBase profileBase = new BaseClass.ProfileBase();
             profileBase.URLName = url;
-            blogBase = profileBase;
             // The MyThreadBlog instance is not kept in this method.
-            new BaseClass.MyThreadBlog(BaseClass.Action.PostofflineBuildpost, blogBase, url, "PostBuildpost" + url);
+            new BaseClass.MyThreadBlog(BaseClass.Action.PostofflineBuildpost, profileBase, url, "PostBuildpost" + url);
             threadCount++;
         }
         try
@@ -1597,7 +1591,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
     private void btnSave_Click(object sender, EventArgs e)
     {
         BrowserForm browserForm = new BrowserForm();
-        string text = Path.Combine(Application.StartupPath, "result_post.html");
+        string path = Path.Combine(Application.StartupPath, "result_post.html");
         StreamWriter streamWriter = null;
         BaseClass.SocialBase socialContent = new BaseClass.SocialBase();
         BaseClass.AllFunction.SocialArticleTitle = txtArticleTitle.Text;
@@ -1622,7 +1616,7 @@ public sealed class PostingForm : RadForm, BaseClass.MainForm
         {
             // A write error is ignored; the finally block still closes the writer and the browser
             // form still opens.
-            streamWriter = new StreamWriter(text, false);
+            streamWriter = new StreamWriter(path, false);
             streamWriter.Write(html);
         }
         catch
