@@ -399,9 +399,9 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
         {
             if (item.GetType() == typeof(RadCheckBox))
             {
-                RadCheckBox rdtbc = (RadCheckBox)item;
-                if (rdtbc.Tag != null)
-                    rdtbc.DataBindings.Add("IsChecked", settingView, rdtbc.Tag.ToString() , true, DataSourceUpdateMode.OnPropertyChanged);
+                RadCheckBox checkBox = (RadCheckBox)item;
+                if (checkBox.Tag != null)
+                    checkBox.DataBindings.Add("IsChecked", settingView, checkBox.Tag.ToString() , true, DataSourceUpdateMode.OnPropertyChanged);
             }
         }
 
@@ -489,13 +489,13 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
         {
             if (item.GetType() == typeof(RadTextBox))
             {
-                RadTextBox rdtbc = (RadTextBox)item;
-                if (rdtbc.Tag != null)
+                RadTextBox textBox = (RadTextBox)item;
+                if (textBox.Tag != null)
                 {
                     // The handler is attached before the binding is added, so the value loaded
                     // through the binding also passes through SettingChanged.
-                    rdtbc.TextChanged += SettingChanged;
-                    rdtbc.DataBindings.Add("Text", settingView, rdtbc.Tag.ToString(), true, DataSourceUpdateMode.OnPropertyChanged);
+                    textBox.TextChanged += SettingChanged;
+                    textBox.DataBindings.Add("Text", settingView, textBox.Tag.ToString(), true, DataSourceUpdateMode.OnPropertyChanged);
                 }
             }
         }
@@ -508,14 +508,14 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
         // Brings the grid in line with the channel classes before counting the ticked rows for the
         // label.
         SyncChannels();
-        int j = 0;
+        int selectedCount = 0;
         foreach (GridViewRowInfo item in channelGrid.Rows)
         {
             try
             {
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    j++;
+                    selectedCount++;
                 }
             }
             catch
@@ -523,7 +523,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
             }
         }
 
-        selectedCountLabel.Text = j.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
     }
 
     private void SyncChannels()
@@ -636,7 +636,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
     {
         // Ticks or unticks every row to match the box and counts the ticked rows; rows whose cells
         // fail are skipped and not counted.
-        int x = 0;
+        int selectedCount = 0;
         channelGrid.BeginUpdate();
 
         foreach (GridViewRowInfo item in channelGrid.Rows)
@@ -647,20 +647,20 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    x++;
+                    selectedCount++;
                 }
             }
             catch
             {
             }
         }
-        selectedCountLabel.Text = x.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
         channelGrid.EndUpdate();
     }
 
     void NotDoneToggled(object sender, StateChangedEventArgs e)
     {
-        int x = 0;
+        int selectedCount = 0;
         channelGrid.BeginUpdate();
 
         // Only rows still in state 0 follow the box, but the count covers all ticked rows. A row
@@ -676,20 +676,20 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    x++;
+                    selectedCount++;
                 }
             }
             catch
             {
             }
         }
-        selectedCountLabel.Text = x.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
         channelGrid.EndUpdate();
     }
 
     void PostErrorToggled(object sender, StateChangedEventArgs e)
     {
-        int x = 0;
+        int selectedCount = 0;
         channelGrid.BeginUpdate();
 
         foreach (GridViewRowInfo item in channelGrid.Rows)
@@ -704,21 +704,21 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    x++;
+                    selectedCount++;
                 }
             }
             catch
             {
             }
         }
-        selectedCountLabel.Text = x.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
         channelGrid.EndUpdate();
     }
 
     //Select Colum lỗi(password)
     void PasswordErrorToggled(object sender, StateChangedEventArgs e)
     {
-        int x = 0;
+        int selectedCount = 0;
         channelGrid.BeginUpdate();
 
         foreach (GridViewRowInfo item in channelGrid.Rows)
@@ -734,21 +734,21 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    x++;
+                    selectedCount++;
                 }
             }
             catch
             {
             }
         }
-        selectedCountLabel.Text = x.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
         channelGrid.EndUpdate();
     }
 
     private void OptionsClicked(object sender, EventArgs e)
     {
-        OptionsForm frmCB = new OptionsForm();
-        frmCB.ShowDialog();
+        OptionsForm optionsForm = new OptionsForm();
+        optionsForm.ShowDialog();
     }
 
     void StopClicked(object sender, EventArgs e)
@@ -808,9 +808,9 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
         }
 
         Modified = true;
-        // k counts the threads started in this run and becomes the progress bar's Maximum, which
-        // Finish compares against.
-        int k = 0; successCount = 0; failCount = 0;
+        // threadCount counts the threads started in this run and becomes the progress bar's
+        // Maximum, which Finish compares against.
+        int threadCount = 0; successCount = 0; failCount = 0;
         progressBar.Text = "Running...";
         // Commits a checkbox edit still in progress, so a tick the user just made is read by the
         // loop below.
@@ -840,10 +840,10 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
                         basegen.UserName = channelGrid.Rows[i].Cells["username"].Value.ToString();
                         basegen.Password = channelGrid.Rows[i].Cells["password"].Value.ToString();
 
-                        // The MyThreadBlog object is not kept here; k counts the threads so the
-                        // progress bar knows how many Finish calls to expect.
+                        // The MyThreadBlog object is not kept here; threadCount counts the threads so
+                        // the progress bar knows how many Finish calls to expect.
                         new MyThreadBlog(BaseClass.Action.poss, basegen, basegen.GetName(), "Đăng tin " + basegen.GetName());
-                        k++;
+                        threadCount++;
                     }
                 }
                 else
@@ -857,7 +857,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
         try
         {
-            progressBar.Maximum = k;
+            progressBar.Maximum = threadCount;
             progressBar.Value1 = 0;
         }
         catch
@@ -882,7 +882,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
          BaseClass.AllFunction.SaveDllAction();
 
         // The label then shows how many threads were started, not how many rows are ticked.
-        selectedCountLabel.Text = k.ToString();
+        selectedCountLabel.Text = threadCount.ToString();
     }
 
     void FormLoaded(object sender, EventArgs e)
@@ -953,7 +953,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
 
         // Commits any pending checkbox edit, then recounts the ticked rows for the label.
-        channelGrid.EndEdit(); int ie = 0;
+        channelGrid.EndEdit(); int selectedCount = 0;
 
         foreach (GridViewRowInfo item in channelGrid.Rows)
         {
@@ -961,7 +961,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
             {
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    ie++;
+                    selectedCount++;
                 }
             }
             catch
@@ -969,7 +969,7 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
             }
         }
 
-        selectedCountLabel.Text = ie.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
     }
 
     void ChannelGridCellEditorInitialized(object sender, GridViewCellEventArgs e)
@@ -994,21 +994,21 @@ public sealed class BlogPosterForm2 : RadForm, MainForm
 
     void UpdateSelectedCount()
     {
-        int j = 0;
+        int selectedCount = 0;
         foreach (GridViewRowInfo item in channelGrid.Rows)
         {
             try
             {
                 if ((bool)item.Cells["Chọn"].Value)
                 {
-                    j++;
+                    selectedCount++;
                 }
             }
             catch
             {
             }
         }
-        selectedCountLabel.Text = j.ToString();
+        selectedCountLabel.Text = selectedCount.ToString();
     }
 
     void DiagramClicked(object sender, EventArgs e)
